@@ -12,9 +12,8 @@ public class HeliBackWingSpin : MonoBehaviour
 
     public virtual void Update()
     {
-        // Spins about the x axis at wingsSpeed degrees per second, 1000 by default, while the
-        // 180-degree y and z arguments are applied again every frame.
-        backFan.transform.Rotate(wingsSpeed * Time.deltaTime, (float)180, (float)180);
+        // Spins about the x axis at wingsSpeed degrees per second, 1000 by default.
+        backFan.transform.Rotate(wingsSpeed * Time.deltaTime, (float)0, (float)0);
     }
 
     public virtual void Main()

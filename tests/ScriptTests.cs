@@ -55,12 +55,12 @@ public class ScriptTests
     }
 
     [Fact]
-    public void TailRotorTurnsAboutXAndBy180AboutYAndZ()
+    public void TailRotorTurnsAboutX()
     {
         var wing = new HeliBackWingSpin { backFan = new GameObject() };
         Time.deltaTime = 0.5f;
         wing.Update();
         var t = wing.backFan.transform;
-        Assert.Equal((500f, 180f, 180f), (t.xAngle, t.yAngle, t.zAngle));
+        Assert.Equal((500f, 0f, 0f), (t.xAngle, t.yAngle, t.zAngle));
     }
 }
