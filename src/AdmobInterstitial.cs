@@ -27,7 +27,7 @@ public class AdmobInterstitial : MonoBehaviour
     public virtual void Update()
     {
         // Polled every frame until the plugin reports the advert ready.
-        if (jo.Call<bool>("isInterstitialLoaded") && bol_ == true)
+        if (jo.Call<bool>("isInterstitialLoaded") && bol_)
         {
             // Cleared first so the advert is shown only once, even while the plugin keeps
             // reporting it loaded.
@@ -35,7 +35,7 @@ public class AdmobInterstitial : MonoBehaviour
             jo.Call("displayInterstitial");
             // Setting the shared splash timer to its 5.5-second limit makes the splash load level
             // 1 on its next frame, since its check passes once the timer exceeds 5.5.
-            Splash.g = (float)5.5;
+            Splash.g = 5.5f;
         }
     }
 

@@ -13,7 +13,7 @@ public class HeliBackWingSpin : MonoBehaviour
     public virtual void Update()
     {
         // Spins about the x axis at wingsSpeed degrees per second, 1000 by default.
-        backFan.transform.Rotate(wingsSpeed * Time.deltaTime, (float)0, (float)0);
+        backFan.transform.Rotate(wingsSpeed * Time.deltaTime, 0, 0);
     }
 
     public virtual void Main()

@@ -14,7 +14,7 @@ public class HeliMainWing : MonoBehaviour
     {
         // Spins about z at wingsSpeed degrees per second; Time.deltaTime keeps the speed
         // independent of frame rate.
-        topfan.transform.Rotate((float)0, (float)0, wingsSpeed * Time.deltaTime);
+        topfan.transform.Rotate(0, 0, wingsSpeed * Time.deltaTime);
     }
 
     public virtual void Main()

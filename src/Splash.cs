@@ -11,7 +11,7 @@ public class Splash : MonoBehaviour
 
     public virtual void Start()
     {
-        Time.timeScale = (float)1;
+        Time.timeScale = 1;
         g = 0;
     }
 
@@ -20,7 +20,7 @@ public class Splash : MonoBehaviour
         g = g + Time.deltaTime;
         // Loads level 1 only after the timer passes 5.5 seconds; the advert script can shorten
         // this wait.
-        if (!(g <= (float)5.5))
+        if (g > 5.5f)
         {
             Application.LoadLevel(1);
         }
