@@ -35,7 +35,7 @@ public class AdmobInterstitial : MonoBehaviour
             jo.Call("displayInterstitial");
             // Setting the shared splash timer to its 5.5-second limit makes the splash load level
             // 1 on its next frame, since its check passes once the timer exceeds 5.5.
-            Splash.g = 5.5f;
+            Splash.timer = 5.5f;
         }
     }
 

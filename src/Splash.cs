@@ -4,7 +4,7 @@ using UnityEngine;
 public class Splash : MonoBehaviour
 {
     [System.NonSerialized]
-    public static float g;
+    public static float timer;
     public Splash()
     {
     }
@@ -12,19 +12,19 @@ public class Splash : MonoBehaviour
     public virtual void Start()
     {
         Time.timeScale = 1;
-        g = 0;
+        timer = 0;
     }
 
     public virtual void Update()
     {
-        g = g + Time.deltaTime;
+        timer = timer + Time.deltaTime;
         // Loads level 1 only after the timer passes 5.5 seconds; the advert script can shorten
         // this wait.
-        if (g > 5.5f)
+        if (timer > 5.5f)
         {
             Application.LoadLevel(1);
         }
-        print(g);
+        print(timer);
     }
 
     public virtual void Main()

@@ -3,14 +3,14 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// One class: the scripts share Splash.g, Time and Application.
+// One class: the scripts share Splash.timer, Time and Application.
 public class ScriptTests
 {
     [Fact]
     public void SplashLoadsLevelOneOnlyPast5Point5Seconds()
     {
         Application.LoadLevel(0);
-        Splash.g = 9;
+        Splash.timer = 9;
         var splash = new Splash();
         splash.Start();
         Time.deltaTime = 5.5f;
@@ -18,7 +18,7 @@ public class ScriptTests
         Assert.Equal(0, Application.loadedLevel);
         Time.deltaTime = 0.25f;
         splash.Update();
-        Assert.Equal((5.75f, 1), (Splash.g, Application.loadedLevel));
+        Assert.Equal((5.75f, 1), (Splash.timer, Application.loadedLevel));
     }
 
     [Fact]
@@ -36,12 +36,12 @@ public class ScriptTests
         Assert.Contains("displayInterstitial", output.ToString());
         splash.Update();
         Assert.Equal(1, Application.loadedLevel);
-        Splash.g = 0;
+        Splash.timer = 0;
         advert.Update();
         var muted = new AdmobInterstitial { bol_ = false };
         muted.Awake();
         muted.Update();
-        Assert.Equal(0, Splash.g);
+        Assert.Equal(0, Splash.timer);
     }
 
     [Fact]
